@@ -1,0 +1,1 @@
+<%@ Application Inherits="aspnet_api_async_deadlock.WebApiApplication" Language="C#" %>
