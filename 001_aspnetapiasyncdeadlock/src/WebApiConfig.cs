@@ -14,7 +14,7 @@ namespace aspnet_api_async_deadlock
             config.Routes.MapHttpRoute(
                 name: "DefaultApi",
                 routeTemplate: "api/{controller}/{action}/{id}",
-                defaults: new { My = RouteParameter.Optional }
+                defaults: new { id = RouteParameter.Optional }
             );
         }
     }

@@ -1,4 +1,5 @@
 using library;
+using System.Configuration;
 using System.Threading.Tasks;
 using System.Web.Http;
 
@@ -6,9 +7,11 @@ namespace aspnet_api_async_deadlock.Controller
 {
     public class MyController : ApiController
     {
+        private static readonly System.Uri GlobalSiteUri = new System.Uri(ConfigurationManager.AppSettings["GlobalSiteUri"]);
+
         public string Get()
         {
-            var getGlobalSite = Helper.GetJsonAsync(new System.Uri("http://m.ctrip.com/restapi/soa2/15367/getGlobalSite.json"));
+            var getGlobalSite = Helper.GetJsonAsync(GlobalSiteUri);
             // Result holds the request thread, and a continuation that needs the request context
             // then waits forever.
             return getGlobalSite.Result.ToString(); // block
@@ -16,7 +19,7 @@ namespace aspnet_api_async_deadlock.Controller
 
         public string GetConfigureAwait()
         {
-            var getGlobalSite = Helper.GetJsonAsync_ConfigureAwait(new System.Uri("http://m.ctrip.com/restapi/soa2/15367/getGlobalSite.json"));
+            var getGlobalSite = Helper.GetJsonAsync_ConfigureAwait(GlobalSiteUri);
             return getGlobalSite.Result.ToString(); // block
         }
 
@@ -26,7 +29,7 @@ namespace aspnet_api_async_deadlock.Controller
         /// </summary>
         public async Task<string> GetAsync()
         {
-            var jsonTask = await Helper.GetJsonAsync(new System.Uri("http://m.ctrip.com/restapi/soa2/15367/getGlobalSite.json"));
+            var jsonTask = await Helper.GetJsonAsync(GlobalSiteUri);
             return jsonTask.ToString();
         }
     }
