@@ -29,8 +29,8 @@ namespace aspnet_api_async_deadlock.Controller
         /// </summary>
         public async Task<string> GetAsync()
         {
-            var jsonTask = await Helper.GetJsonAsync(GlobalSiteUri);
-            return jsonTask.ToString();
+            var globalSite = await Helper.GetJsonAsync(GlobalSiteUri);
+            return globalSite.ToString();
         }
     }
 }
